@@ -39,6 +39,7 @@ namespace _20181120
             {
                 Stream responseStream = response.GetResponseStream();                //資料接收
                 string responseStr = new StreamReader(responseStream).ReadToEnd();    //轉成字串   
+                response.Close();
                 return responseStr;
             }
             else return null;
@@ -62,6 +63,7 @@ namespace _20181120
             {
                 Stream streamRecv = response.GetResponseStream();                //資料接收
                 string responseStr = new StreamReader(streamRecv).ReadToEnd();    //轉成字串   
+                response.Close();
                 return responseStr;
             }
             else return null;
@@ -80,6 +82,7 @@ namespace _20181120
             {
                 Stream streamRecv = response.GetResponseStream();                //資料接收
                 string responseStr = new StreamReader(streamRecv).ReadToEnd();    //轉成字串   
+                response.Close();
                 return responseStr;
             }
             else return null;
