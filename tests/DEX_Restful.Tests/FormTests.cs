@@ -88,7 +88,7 @@ namespace DEX_Restful.Tests
             onClick.Invoke(form, new object[] { EventArgs.Empty });
             Assert.Equal(width - 200, form.Width);
         }
-    
+
         [Fact]
         public void GetOcrShowsTheItemsValue()
         {
