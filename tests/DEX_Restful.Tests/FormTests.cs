@@ -95,6 +95,8 @@ namespace DEX_Restful.Tests
             Find<TextBox>("txtOcrID").Text = "7";
             Assert.Equal("{\"OCRID\":\"7\",\"OCRValue\":\"\"}", Press("btnGetOcr", 3));
             Assert.Equal(0, Find<ListBox>("lstFunSel").SelectedIndex);
+            Find<TextBox>("texturl").Text = "htp://127.0.0.1/";
+            Assert.Equal("The URI prefix is not recognized.", Press("btnGetOcr"));
         }
 
         [Fact]
@@ -113,6 +115,8 @@ namespace DEX_Restful.Tests
         {
             Find<TextBox>("txtScriptNo").Text = "3";
             Assert.Equal("{\"ScriptNo\":\"3\",\"State\":\"Running\"}", Press("btnScriptExecute", 2));
+            Find<TextBox>("txtScriptNo").Text = "";
+            Assert.Contains("(404) Not Found", Press("btnScriptExecute"));
         }
 
         [Fact]
@@ -129,6 +133,8 @@ namespace DEX_Restful.Tests
             Press("btnScriptExecute", 2);
             Assert.Equal("{\"DES\":{\"MachineStatus\":{\"SubDataType\":\"RAW_DATA\",\"Script\":{\"ScriptNo\":\"1\",\"State\":\"Running\"},\"OCR\":{\"5\":\"0\"}}}}",
                 Press("btngetstatus", 4));
+            server.Stop();
+            Assert.Contains("connect", Press("btngetstatus"), StringComparison.OrdinalIgnoreCase);
         }
 
         [Fact]

@@ -21,72 +21,93 @@ namespace _20181120
         }
         #region Post & Return Receive From REST Sever
         public string postXMLData(string destinationUrl, string requestXml) {
+            try
+            {
            
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(destinationUrl);
-            request.ContentType = "application/json";
-            request.Method = "POST";
-            if (requestXml == null) return null;
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(destinationUrl);
+                request.ContentType = "application/json";
+                request.Method = "POST";
+                if (requestXml == null) return null;
             
-            byte[] bytes = System.Text.Encoding.ASCII.GetBytes(requestXml);
-            request.ContentLength = bytes.Length;
-            Stream requestStream = request.GetRequestStream();
-            requestStream.Write(bytes, 0, bytes.Length);
-            requestStream.Close();
+                byte[] bytes = System.Text.Encoding.ASCII.GetBytes(requestXml);
+                request.ContentLength = bytes.Length;
+                Stream requestStream = request.GetRequestStream();
+                requestStream.Write(bytes, 0, bytes.Length);
+                requestStream.Close();
     
             
-            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-            if (response.StatusCode == HttpStatusCode.OK)
-            {
-                Stream responseStream = response.GetResponseStream();                //資料接收
-                string responseStr = new StreamReader(responseStream).ReadToEnd();    //轉成字串   
-                response.Close();
-                return responseStr;
-            }
-            else return null;
+                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                if (response.StatusCode == HttpStatusCode.OK)
+                {
+                    Stream responseStream = response.GetResponseStream();                //資料接收
+                    string responseStr = new StreamReader(responseStream).ReadToEnd();    //轉成字串   
+                    response.Close();
+                    return responseStr;
+                }
+                else return null;
             
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
         }
         public string postXMLD1ata(string destinationUrl, string requestXml)
         {
-            string ContentType = "application/json";
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(destinationUrl);                  //通訊物件
-            byte[] data = Encoding.ASCII.GetBytes(requestXml);                                                                                                         //編碼
-            request.ContentType = ContentType;
-            request.ContentLength = data.Length;
-            request.Method = "POST";
-      
-            Stream streamOut = request.GetRequestStream();
-            streamOut.Write(data, 0, data.Length);
-            streamOut.Close();
-          
-            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-            if (response.StatusCode == HttpStatusCode.OK)
+            try
             {
-                Stream streamRecv = response.GetResponseStream();                //資料接收
-                string responseStr = new StreamReader(streamRecv).ReadToEnd();    //轉成字串   
-                response.Close();
-                return responseStr;
-            }
-            else return null;
+                string ContentType = "application/json";
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(destinationUrl);                  //通訊物件
+                byte[] data = Encoding.ASCII.GetBytes(requestXml);                                                                                                         //編碼
+                request.ContentType = ContentType;
+                request.ContentLength = data.Length;
+                request.Method = "POST";
+      
+                Stream streamOut = request.GetRequestStream();
+                streamOut.Write(data, 0, data.Length);
+                streamOut.Close();
+          
+                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                if (response.StatusCode == HttpStatusCode.OK)
+                {
+                    Stream streamRecv = response.GetResponseStream();                //資料接收
+                    string responseStr = new StreamReader(streamRecv).ReadToEnd();    //轉成字串   
+                    response.Close();
+                    return responseStr;
+                }
+                else return null;
            
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
         }
         public string getXMLData(string destinationUrl, string requestXml)
         {
-            string ContentType = "application/json";
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(destinationUrl);
-
-            request.ContentType = ContentType;
-            request.Method = "GET";
-
-            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-            if (response.StatusCode == HttpStatusCode.OK)
+            try
             {
-                Stream streamRecv = response.GetResponseStream();                //資料接收
-                string responseStr = new StreamReader(streamRecv).ReadToEnd();    //轉成字串   
-                response.Close();
-                return responseStr;
-            }
-            else return null;
+                string ContentType = "application/json";
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(destinationUrl);
 
+                request.ContentType = ContentType;
+                request.Method = "GET";
+
+                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                if (response.StatusCode == HttpStatusCode.OK)
+                {
+                    Stream streamRecv = response.GetResponseStream();                //資料接收
+                    string responseStr = new StreamReader(streamRecv).ReadToEnd();    //轉成字串   
+                    response.Close();
+                    return responseStr;
+                }
+                else return null;
+
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
         }
         #endregion
         #region Form Event
