@@ -108,6 +108,8 @@ namespace DEX_Restful.Tests
             Assert.Equal("{\"OCRID\":\"5\",\"OCRValue\":\"1\"}", Press("btnSetOcr2"));
             Assert.Equal("{\"OCRID\":\"5\",\"OCRValue\":\"1\"}", Find<TextBox>("txtRequest").Text);
             Assert.Equal("{\"OCRID\":\"5\",\"OCRValue\":\"1\"}", Press("btnGetOcr"));
+            Find<TextBox>("txtOcrValue1").Text = "良品";
+            Assert.Equal("{\"OCRID\":\"5\",\"OCRValue\":\"良品\"}", Press("btnSetOcr1"));
         }
 
         [Fact]

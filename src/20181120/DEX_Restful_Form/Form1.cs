@@ -29,7 +29,7 @@ namespace _20181120
                 request.Method = "POST";
                 if (requestXml == null) return null;
             
-                byte[] bytes = System.Text.Encoding.ASCII.GetBytes(requestXml);
+                byte[] bytes = System.Text.Encoding.UTF8.GetBytes(requestXml);
                 request.ContentLength = bytes.Length;
                 Stream requestStream = request.GetRequestStream();
                 requestStream.Write(bytes, 0, bytes.Length);
