@@ -52,7 +52,7 @@ namespace _20181120
                 return ex.Message;
             }
         }
-        public string postXMLD1ata(string destinationUrl, string requestXml)
+        public string postAsciiJsonData(string destinationUrl, string requestXml)
         {
             try
             {
@@ -223,7 +223,7 @@ namespace _20181120
             str[1] = lstFunSel.SelectedItem.ToString();
             str[4] = str[0] + str[1];
             string requestXml = "{\"DES\":{\"MachineStatus\":{\"SubDataType\":\"RAW_DATA\"}}}";
-            txtResponse.Text = postXMLD1ata(str[4], requestXml);
+            txtResponse.Text = postAsciiJsonData(str[4], requestXml);
         }
         #endregion
     }

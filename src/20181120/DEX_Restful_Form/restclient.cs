@@ -1,9 +1,9 @@
 using System.Windows.Forms;
 namespace _20181120
 {
-    class restclinet
+    class restclient
     {
-        public restclinet()
+        public restclient()
         {
         }
     }
