@@ -20,16 +20,16 @@ namespace _20181120
             InitializeComponent();
         }
         #region Post & Return Receive From REST Sever
-        public string postXMLData(string destinationUrl, string requestXml) {
+        public string postJsonData(string destinationUrl, string requestJson) {
             try
             {
            
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(destinationUrl);
                 request.ContentType = "application/json";
                 request.Method = "POST";
-                if (requestXml == null) return null;
+                if (requestJson == null) return null;
             
-                byte[] bytes = System.Text.Encoding.UTF8.GetBytes(requestXml);
+                byte[] bytes = System.Text.Encoding.UTF8.GetBytes(requestJson);
                 request.ContentLength = bytes.Length;
                 Stream requestStream = request.GetRequestStream();
                 requestStream.Write(bytes, 0, bytes.Length);
@@ -52,13 +52,13 @@ namespace _20181120
                 return ex.Message;
             }
         }
-        public string postAsciiJsonData(string destinationUrl, string requestXml)
+        public string postAsciiJsonData(string destinationUrl, string requestJson)
         {
             try
             {
                 string ContentType = "application/json";
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(destinationUrl);                  //通訊物件
-                byte[] data = Encoding.ASCII.GetBytes(requestXml);                                                                                                         //編碼
+                byte[] data = Encoding.ASCII.GetBytes(requestJson);                                                                                                         //編碼
                 request.ContentType = ContentType;
                 request.ContentLength = data.Length;
                 request.Method = "POST";
@@ -83,7 +83,7 @@ namespace _20181120
                 return ex.Message;
             }
         }
-        public string getXMLData(string destinationUrl, string requestXml)
+        public string getJsonData(string destinationUrl, string requestJson)
         {
             try
             {
@@ -115,7 +115,7 @@ namespace _20181120
         {
             int tagNum = Convert.ToInt32(((Button)sender).Tag);
             string[] str = new string[5];
-            string requestXml = "";
+            string requestJson = "";
             lstFunSel.SelectedIndex = 1; 
             str[0] = texturl.Text;
             str[1] = lstFunSel.SelectedItem.ToString();
@@ -126,9 +126,9 @@ namespace _20181120
                 str[3] = txtOcrValue2.Text;
             str[4] = str[0] + str[1];
 
-            requestXml = "{\"OCRID\":\"" + str[2] + "\",\"OCRValue\":\"" + str[3] + "\"}";
-            txtResponse.Text = postXMLData(str[4], requestXml);
-            txtRequest.Text = requestXml;
+            requestJson = "{\"OCRID\":\"" + str[2] + "\",\"OCRValue\":\"" + str[3] + "\"}";
+            txtResponse.Text = postJsonData(str[4], requestJson);
+            txtRequest.Text = requestJson;
         }
 
         private void btnGetOcr_Click(object sender, EventArgs e)
@@ -139,7 +139,7 @@ namespace _20181120
             str[1] = lstFunSel.SelectedItem.ToString();
             str[2] = txtOcrID.Text;
             str[4] = str[0] + str[1] + str[2];
-            txtResponse.Text = getXMLData(str[4], null);
+            txtResponse.Text = getJsonData(str[4], null);
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -179,22 +179,22 @@ namespace _20181120
         private void btnScriptExecute_Click(object sender, EventArgs e)
         {
             string[] str = new string[5];
-            string requestXml = "";
+            string requestJson = "";
             str[0] = texturl.Text;
             str[1] = lstFunSel.SelectedItem.ToString();
             str[2] = txtScriptNo.Text;
             str[4] = str[0] + str[1] + str[2];
-            txtResponse.Text = postXMLData(str[4], requestXml);
+            txtResponse.Text = postJsonData(str[4], requestJson);
         }
 
         private void btnScriptStop_Click(object sender, EventArgs e)
         {
             string[] str = new string[5];
-            string requestXml = "";
+            string requestJson = "";
             str[0] = texturl.Text;
             str[1] = lstFunSel.SelectedItem.ToString();
             str[4] = str[0] + str[1];
-            txtResponse.Text = postXMLData(str[4], requestXml);
+            txtResponse.Text = postJsonData(str[4], requestJson);
         }
 
         private void Form1_Click(object sender, EventArgs e)
@@ -222,8 +222,8 @@ namespace _20181120
             str[0] = texturl.Text;
             str[1] = lstFunSel.SelectedItem.ToString();
             str[4] = str[0] + str[1];
-            string requestXml = "{\"DES\":{\"MachineStatus\":{\"SubDataType\":\"RAW_DATA\"}}}";
-            txtResponse.Text = postAsciiJsonData(str[4], requestXml);
+            string requestJson = "{\"DES\":{\"MachineStatus\":{\"SubDataType\":\"RAW_DATA\"}}}";
+            txtResponse.Text = postAsciiJsonData(str[4], requestJson);
         }
         #endregion
     }
