@@ -29,7 +29,7 @@ namespace _20181120
                 request.Method = "POST";
                 if (requestJson == null) return null;
             
-                byte[] bytes = System.Text.Encoding.UTF8.GetBytes(requestJson);
+                byte[] bytes = Encoding.UTF8.GetBytes(requestJson);
                 request.ContentLength = bytes.Length;
                 Stream requestStream = request.GetRequestStream();
                 requestStream.Write(bytes, 0, bytes.Length);
@@ -56,10 +56,9 @@ namespace _20181120
         {
             try
             {
-                string ContentType = "application/json";
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(destinationUrl);                  //通訊物件
                 byte[] data = Encoding.ASCII.GetBytes(requestJson);                                                                                                         //編碼
-                request.ContentType = ContentType;
+                request.ContentType = "application/json";
                 request.ContentLength = data.Length;
                 request.Method = "POST";
       
@@ -87,10 +86,9 @@ namespace _20181120
         {
             try
             {
-                string ContentType = "application/json";
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(destinationUrl);
 
-                request.ContentType = ContentType;
+                request.ContentType = "application/json";
                 request.Method = "GET";
 
                 HttpWebResponse response = (HttpWebResponse)request.GetResponse();
@@ -115,7 +113,6 @@ namespace _20181120
         {
             int tagNum = Convert.ToInt32(((Button)sender).Tag);
             string[] str = new string[5];
-            string requestJson = "";
             lstFunSel.SelectedIndex = 1; 
             str[0] = texturl.Text;
             str[1] = lstFunSel.SelectedItem.ToString();
@@ -126,7 +123,7 @@ namespace _20181120
                 str[3] = txtOcrValue2.Text;
             str[4] = str[0] + str[1];
 
-            requestJson = "{\"OCRID\":\"" + str[2] + "\",\"OCRValue\":\"" + str[3] + "\"}";
+            string requestJson = "{\"OCRID\":\"" + str[2] + "\",\"OCRValue\":\"" + str[3] + "\"}";
             txtResponse.Text = postJsonData(str[4], requestJson);
             txtRequest.Text = requestJson;
         }
@@ -154,7 +151,7 @@ namespace _20181120
 
         private void lstFunSel_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int showflp = Convert.ToInt32(((ListBox)sender).SelectedIndex);
+            int showflp = ((ListBox)sender).SelectedIndex;
             switch (showflp)
             {
                 case 0:
@@ -179,22 +176,20 @@ namespace _20181120
         private void btnScriptExecute_Click(object sender, EventArgs e)
         {
             string[] str = new string[5];
-            string requestJson = "";
             str[0] = texturl.Text;
             str[1] = lstFunSel.SelectedItem.ToString();
             str[2] = txtScriptNo.Text;
             str[4] = str[0] + str[1] + str[2];
-            txtResponse.Text = postJsonData(str[4], requestJson);
+            txtResponse.Text = postJsonData(str[4], "");
         }
 
         private void btnScriptStop_Click(object sender, EventArgs e)
         {
             string[] str = new string[5];
-            string requestJson = "";
             str[0] = texturl.Text;
             str[1] = lstFunSel.SelectedItem.ToString();
             str[4] = str[0] + str[1];
-            txtResponse.Text = postJsonData(str[4], requestJson);
+            txtResponse.Text = postJsonData(str[4], "");
         }
 
         private void Form1_Click(object sender, EventArgs e)
