@@ -191,7 +191,7 @@ namespace _20181120
             this.btnSetOcr1.Tag = "1";
             this.btnSetOcr1.Text = "Set_OCR";
             this.btnSetOcr1.UseVisualStyleBackColor = true;
-            this.btnSetOcr1.Click += new System.EventHandler(this.btnSetOcr1_Click);
+            this.btnSetOcr1.Click += new System.EventHandler(this.btnSetOcr_Click);
             // 
             // label5
             // 
@@ -220,7 +220,7 @@ namespace _20181120
             this.btnSetOcr2.Tag = "2";
             this.btnSetOcr2.Text = "Set_OCR";
             this.btnSetOcr2.UseVisualStyleBackColor = true;
-            this.btnSetOcr2.Click += new System.EventHandler(this.btnSetOcr1_Click);
+            this.btnSetOcr2.Click += new System.EventHandler(this.btnSetOcr_Click);
             // 
             // flpStandby
             // 

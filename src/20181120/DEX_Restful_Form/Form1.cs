@@ -109,7 +109,7 @@ namespace _20181120
         }
         #endregion
         #region Form Event
-        private void btnSetOcr1_Click(object sender, EventArgs e)
+        private void btnSetOcr_Click(object sender, EventArgs e)
         {
             int tagNum = Convert.ToInt32(((Button)sender).Tag);
             string[] str = new string[5];
